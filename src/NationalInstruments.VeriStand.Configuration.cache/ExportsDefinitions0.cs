@@ -151,12 +151,6 @@ namespace Caching
 		internal static IEnumerable<ExportDefinition> fn(ComposablePartDefinition partDefinition)
 		{
 			var exports = new ExportDefinition[1];
-			var target = exports;
-			var index = 0;
-			var part = partDefinition;
-			var contractNameKey = "ContractName";
-			var contractName = "NationalInstruments.Shell.IToolWindowType";
-			var metadataKey = "Metadata";
 			var metadata = new Dictionary<string, object>(15);
 			metadata.Add("UniqueID", "{05F5E8D3-F171-40F7-8902-3E008A149074}");
 			metadata.Add("Name", "Log Management");
@@ -173,19 +167,13 @@ namespace Caching
 			metadata.Add("StandardHeight", 93.0d);
 			metadata.Add("VisibleInApplicationMenu", VisibilityOption.WhenToolWindow);
 			metadata.Add("ExportTypeIdentity", "NationalInstruments.Shell.IToolWindowType");
-			target[index] = CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554456));
+			exports[0] = CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Shell.IToolWindowType", "Metadata", metadata, "Accessors", 33554456));
 			return exports;
 		}
 
 		internal static IEnumerable<ExportDefinition> fo(ComposablePartDefinition partDefinition)
 		{
 			var exports = new ExportDefinition[1];
-			var target = exports;
-			var index = 0;
-			var part = partDefinition;
-			var contractNameKey = "ContractName";
-			var contractName = "NationalInstruments.Shell.IToolWindowType";
-			var metadataKey = "Metadata";
 			var metadata = new Dictionary<string, object>(15);
 			metadata.Add("UniqueID", "{BA014F3B-254F-4468-AF46-A05C7EC94FBD}");
 			metadata.Add("Name", "Channel Data Viewer");
@@ -202,7 +190,7 @@ namespace Caching
 			metadata.Add("StandardHeight", 93.0d);
 			metadata.Add("VisibleInApplicationMenu", VisibilityOption.Always);
 			metadata.Add("ExportTypeIdentity", "NationalInstruments.Shell.IToolWindowType");
-			target[index] = CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554459));
+			exports[0] = CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Shell.IToolWindowType", "Metadata", metadata, "Accessors", 33554459));
 			return exports;
 		}
 
@@ -223,12 +211,6 @@ namespace Caching
 		internal static IEnumerable<ExportDefinition> fq(ComposablePartDefinition partDefinition)
 		{
 			var exports = new ExportDefinition[1];
-			var target = exports;
-			var index = 0;
-			var part = partDefinition;
-			var contractNameKey = "ContractName";
-			var contractName = "NationalInstruments.Shell.IToolWindowType";
-			var metadataKey = "Metadata";
 			var metadata = new Dictionary<string, object>(15);
 			metadata.Add("UniqueID", "{86940733-2EA5-44B6-8BC8-400285416A0A}");
 			metadata.Add("Name", "Manage Targets");
@@ -245,7 +227,7 @@ namespace Caching
 			metadata.Add("StandardHeight", 93.0d);
 			metadata.Add("VisibleInApplicationMenu", VisibilityOption.WhenToolWindow);
 			metadata.Add("ExportTypeIdentity", "NationalInstruments.Shell.IToolWindowType");
-			target[index] = CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554465));
+			exports[0] = CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Shell.IToolWindowType", "Metadata", metadata, "Accessors", 33554465));
 			return exports;
 		}
 
@@ -266,12 +248,6 @@ namespace Caching
 		internal static IEnumerable<ExportDefinition> fs(ComposablePartDefinition partDefinition)
 		{
 			var exports = new ExportDefinition[1];
-			var target = exports;
-			var index = 0;
-			var part = partDefinition;
-			var contractNameKey = "ContractName";
-			var contractName = "NationalInstruments.Shell.IToolWindowType";
-			var metadataKey = "Metadata";
 			var metadata = new Dictionary<string, object>(13);
 			metadata.Add("UniqueID", "{cfcf2aa4-2323-441d-a606-dc50cc29452e}");
 			metadata.Add("Name", "System Definition");
@@ -286,7 +262,7 @@ namespace Caching
 			metadata.Add("ForceOpenPinned", false);
 			metadata.Add("VisibleInApplicationMenu", VisibilityOption.Always);
 			metadata.Add("ExportTypeIdentity", "NationalInstruments.Shell.IToolWindowType");
-			target[index] = CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554470));
+			exports[0] = CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Shell.IToolWindowType", "Metadata", metadata, "Accessors", 33554470));
 			return exports;
 		}
 
@@ -335,12 +311,6 @@ namespace Caching
 		internal static IEnumerable<ExportDefinition> fw(ComposablePartDefinition partDefinition)
 		{
 			var exports = new ExportDefinition[1];
-			var target = exports;
-			var index = 0;
-			var part = partDefinition;
-			var contractNameKey = "ContractName";
-			var contractName = "NationalInstruments.Shell.IToolWindowType";
-			var metadataKey = "Metadata";
 			var metadata = new Dictionary<string, object>(15);
 			metadata.Add("UniqueID", "{93CE3D06-3F02-4F49-BFA6-59001062D616}");
 			metadata.Add("Name", "Model Signal Viewer");
@@ -357,7 +327,7 @@ namespace Caching
 			metadata.Add("StandardHeight", 93.0d);
 			metadata.Add("VisibleInApplicationMenu", VisibilityOption.Always);
 			metadata.Add("ExportTypeIdentity", "NationalInstruments.Shell.IToolWindowType");
-			target[index] = CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554487));
+			exports[0] = CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Shell.IToolWindowType", "Metadata", metadata, "Accessors", 33554487));
 			return exports;
 		}
 
@@ -443,12 +413,6 @@ namespace Caching
 		internal static IEnumerable<ExportDefinition> ge(ComposablePartDefinition partDefinition)
 		{
 			var exports = new ExportDefinition[1];
-			var target = exports;
-			var index = 0;
-			var part = partDefinition;
-			var contractNameKey = "ContractName";
-			var contractName = "NationalInstruments.Shell.IToolWindowType";
-			var metadataKey = "Metadata";
 			var metadata = new Dictionary<string, object>(15);
 			metadata.Add("UniqueID", "{4743B92C-C843-491B-B73B-740BD4A91BD5}");
 			metadata.Add("Name", "Alarm Monitor");
@@ -465,19 +429,13 @@ namespace Caching
 			metadata.Add("StandardHeight", 93.0d);
 			metadata.Add("VisibleInApplicationMenu", VisibilityOption.Always);
 			metadata.Add("ExportTypeIdentity", "NationalInstruments.Shell.IToolWindowType");
-			target[index] = CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554566));
+			exports[0] = CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Shell.IToolWindowType", "Metadata", metadata, "Accessors", 33554566));
 			return exports;
 		}
 
 		internal static IEnumerable<ExportDefinition> gf(ComposablePartDefinition partDefinition)
 		{
 			var exports = new ExportDefinition[1];
-			var target = exports;
-			var index = 0;
-			var part = partDefinition;
-			var contractNameKey = "ContractName";
-			var contractName = "NationalInstruments.Shell.IToolWindowType";
-			var metadataKey = "Metadata";
 			var metadata = new Dictionary<string, object>(15);
 			metadata.Add("UniqueID", "{716D04C3-8052-40A6-B825-56F21DDB798B}");
 			metadata.Add("Name", "Channel Fault Manager");
@@ -494,7 +452,7 @@ namespace Caching
 			metadata.Add("StandardHeight", 93.0d);
 			metadata.Add("VisibleInApplicationMenu", VisibilityOption.Always);
 			metadata.Add("ExportTypeIdentity", "NationalInstruments.Shell.IToolWindowType");
-			target[index] = CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554571));
+			exports[0] = CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Shell.IToolWindowType", "Metadata", metadata, "Accessors", 33554571));
 			return exports;
 		}
 
@@ -515,12 +473,6 @@ namespace Caching
 		internal static IEnumerable<ExportDefinition> gh(ComposablePartDefinition partDefinition)
 		{
 			var exports = new ExportDefinition[1];
-			var target = exports;
-			var index = 0;
-			var part = partDefinition;
-			var contractNameKey = "ContractName";
-			var contractName = "NationalInstruments.Shell.IToolWindowType";
-			var metadataKey = "Metadata";
 			var metadata = new Dictionary<string, object>(15);
 			metadata.Add("UniqueID", "{34AB9942-6953-47ff-8416-CD3E4D6569FD}");
 			metadata.Add("Name", "Model Parameter Manager");
@@ -537,7 +489,7 @@ namespace Caching
 			metadata.Add("StandardHeight", 93.0d);
 			metadata.Add("VisibleInApplicationMenu", VisibilityOption.Always);
 			metadata.Add("ExportTypeIdentity", "NationalInstruments.Shell.IToolWindowType");
-			target[index] = CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554590));
+			exports[0] = CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Shell.IToolWindowType", "Metadata", metadata, "Accessors", 33554590));
 			return exports;
 		}
 
@@ -648,12 +600,6 @@ namespace Caching
 		internal static IEnumerable<ExportDefinition> gp(ComposablePartDefinition partDefinition)
 		{
 			var exports = new ExportDefinition[1];
-			var target = exports;
-			var index = 0;
-			var part = partDefinition;
-			var contractNameKey = "ContractName";
-			var contractName = "NationalInstruments.SourceModel.Envoys.IFileType";
-			var metadataKey = "Metadata";
 			var metadata = new Dictionary<string, object>(17);
 			metadata.Add("Name", "VI");
 			metadata.Add("ModelDefinitionType", "{http://www.ni.com/VeriStand}LabVIEW.Classic.VI");
@@ -672,7 +618,7 @@ namespace Caching
 			metadata.Add("SingleThreaded", false);
 			metadata.Add("CommandLineArguments", "openDocument {0}");
 			metadata.Add("ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IFileType");
-			target[index] = CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554638));
+			exports[0] = CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.IFileType", "Metadata", metadata, "Accessors", 33554638));
 			return exports;
 		}
 
@@ -693,12 +639,6 @@ namespace Caching
 		internal static IEnumerable<ExportDefinition> gr(ComposablePartDefinition partDefinition)
 		{
 			var exports = new ExportDefinition[1];
-			var target = exports;
-			var index = 0;
-			var part = partDefinition;
-			var contractNameKey = "ContractName";
-			var contractName = "NationalInstruments.SourceModel.Envoys.IFileType";
-			var metadataKey = "Metadata";
 			var metadata = new Dictionary<string, object>(17);
 			metadata.Add("Name", "Calibration");
 			metadata.Add("ModelDefinitionType", "{http://www.ni.com/VeriStand}Calibration");
@@ -717,19 +657,13 @@ namespace Caching
 			metadata.Add("SingleThreaded", false);
 			metadata.Add("CommandLineArguments", "openDocument {0}");
 			metadata.Add("ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IFileType");
-			target[index] = CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554643));
+			exports[0] = CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.IFileType", "Metadata", metadata, "Accessors", 33554643));
 			return exports;
 		}
 
 		internal static IEnumerable<ExportDefinition> gs(ComposablePartDefinition partDefinition)
 		{
 			var exports = new ExportDefinition[1];
-			var target = exports;
-			var index = 0;
-			var part = partDefinition;
-			var contractNameKey = "ContractName";
-			var contractName = "NationalInstruments.SourceModel.Envoys.IFileType";
-			var metadataKey = "Metadata";
 			var metadata = new Dictionary<string, object>(17);
 			metadata.Add("Name", "LegacyProject");
 			metadata.Add("ModelDefinitionType", "{http://www.ni.com/VeriStand}LegacyProject");
@@ -748,7 +682,7 @@ namespace Caching
 			metadata.Add("SingleThreaded", false);
 			metadata.Add("CommandLineArguments", "openDocument {0}");
 			metadata.Add("ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IFileType");
-			target[index] = CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554644));
+			exports[0] = CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.IFileType", "Metadata", metadata, "Accessors", 33554644));
 			return exports;
 		}
 
@@ -769,12 +703,6 @@ namespace Caching
 		internal static IEnumerable<ExportDefinition> gu(ComposablePartDefinition partDefinition)
 		{
 			var exports = new ExportDefinition[1];
-			var target = exports;
-			var index = 0;
-			var part = partDefinition;
-			var contractNameKey = "ContractName";
-			var contractName = "NationalInstruments.SourceModel.Envoys.IFileType";
-			var metadataKey = "Metadata";
 			var metadata = new Dictionary<string, object>(17);
 			metadata.Add("Name", "Real-Time Sequence");
 			metadata.Add("ModelDefinitionType", "{http://www.ni.com/VeriStand}RealTimeSequence");
@@ -793,19 +721,13 @@ namespace Caching
 			metadata.Add("SingleThreaded", false);
 			metadata.Add("CommandLineArguments", "openDocument {0}");
 			metadata.Add("ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IFileType");
-			target[index] = CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554652));
+			exports[0] = CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.IFileType", "Metadata", metadata, "Accessors", 33554652));
 			return exports;
 		}
 
 		internal static IEnumerable<ExportDefinition> gv(ComposablePartDefinition partDefinition)
 		{
 			var exports = new ExportDefinition[1];
-			var target = exports;
-			var index = 0;
-			var part = partDefinition;
-			var contractNameKey = "ContractName";
-			var contractName = "NationalInstruments.SourceModel.Envoys.IFileType";
-			var metadataKey = "Metadata";
 			var metadata = new Dictionary<string, object>(17);
 			metadata.Add("Name", "Stimulus Profile");
 			metadata.Add("ModelDefinitionType", "{http://www.ni.com/VeriStand}StimulusProfile");
@@ -824,7 +746,7 @@ namespace Caching
 			metadata.Add("SingleThreaded", false);
 			metadata.Add("CommandLineArguments", "openDocument {0}");
 			metadata.Add("ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IFileType");
-			target[index] = CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554653));
+			exports[0] = CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.IFileType", "Metadata", metadata, "Accessors", 33554653));
 			return exports;
 		}
 
@@ -884,12 +806,6 @@ namespace Caching
 		internal static IEnumerable<ExportDefinition> gz(ComposablePartDefinition partDefinition)
 		{
 			var exports = new ExportDefinition[1];
-			var target = exports;
-			var index = 0;
-			var part = partDefinition;
-			var contractNameKey = "ContractName";
-			var contractName = "NationalInstruments.SourceModel.Envoys.IFileType";
-			var metadataKey = "Metadata";
 			var metadata = new Dictionary<string, object>(17);
 			metadata.Add("Name", "TDMS");
 			metadata.Add("ModelDefinitionType", "{http://www.ni.com/VeriStand}TDMS");
@@ -908,7 +824,7 @@ namespace Caching
 			metadata.Add("SingleThreaded", false);
 			metadata.Add("CommandLineArguments", "openDocument {0}");
 			metadata.Add("ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IFileType");
-			target[index] = CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554662));
+			exports[0] = CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.IFileType", "Metadata", metadata, "Accessors", 33554662));
 			return exports;
 		}
 
@@ -1098,12 +1014,6 @@ namespace Caching
 		internal static IEnumerable<ExportDefinition> ht(ComposablePartDefinition partDefinition)
 		{
 			var exports = new ExportDefinition[1];
-			var target = exports;
-			var index = 0;
-			var part = partDefinition;
-			var contractNameKey = "ContractName";
-			var contractName = "NationalInstruments.SourceModel.Envoys.IFileType";
-			var metadataKey = "Metadata";
 			var metadata = new Dictionary<string, object>(17);
 			metadata.Add("Name", "Workspace");
 			metadata.Add("ModelDefinitionType", "{http://www.ni.com/VeriStand}Workspace");
@@ -1122,7 +1032,7 @@ namespace Caching
 			metadata.Add("SingleThreaded", false);
 			metadata.Add("CommandLineArguments", "openDocument {0}");
 			metadata.Add("ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IFileType");
-			target[index] = CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554699));
+			exports[0] = CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.IFileType", "Metadata", metadata, "Accessors", 33554699));
 			return exports;
 		}
 
@@ -1964,12 +1874,6 @@ namespace Caching
 		internal static IEnumerable<ExportDefinition> ke(ComposablePartDefinition partDefinition)
 		{
 			var exports = new ExportDefinition[1];
-			var target = exports;
-			var index = 0;
-			var part = partDefinition;
-			var contractNameKey = "ContractName";
-			var contractName = "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey";
-			var metadataKey = "Metadata";
 			var metadata = new Dictionary<string, object>(33);
 			metadata.Add("Name", "System Definition");
 			metadata.Add("MenuName", "System Definition");
@@ -2004,7 +1908,7 @@ namespace Caching
 			metadata.Add("Targetable", true);
 			metadata.Add("SingleThreaded", false);
 			metadata.Add("ExportTypeIdentity", "NationalInstruments.VeriStand.Design.SystemDefinitionDocumentType");
-			target[index] = CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554869));
+			exports[0] = CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey", "Metadata", metadata, "Accessors", 33554869));
 			return exports;
 		}
 
@@ -2076,12 +1980,6 @@ namespace Caching
 		internal static IEnumerable<ExportDefinition> kk(ComposablePartDefinition partDefinition)
 		{
 			var exports = new ExportDefinition[1];
-			var target = exports;
-			var index = 0;
-			var part = partDefinition;
-			var contractNameKey = "ContractName";
-			var contractName = "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey";
-			var metadataKey = "Metadata";
 			var metadata = new Dictionary<string, object>(33);
 			metadata.Add("Name", "Logging Specification");
 			metadata.Add("MenuName", "Logging Specification");
@@ -2116,7 +2014,7 @@ namespace Caching
 			metadata.Add("Targetable", true);
 			metadata.Add("SingleThreaded", false);
 			metadata.Add("ExportTypeIdentity", "NationalInstruments.VeriStand.Design.LoggingSpecification.LoggingSpecificationDocumentType");
-			target[index] = CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554891));
+			exports[0] = CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey", "Metadata", metadata, "Accessors", 33554891));
 			return exports;
 		}
 
@@ -2204,12 +2102,6 @@ namespace Caching
 		internal static IEnumerable<ExportDefinition> kt(ComposablePartDefinition partDefinition)
 		{
 			var exports = new ExportDefinition[1];
-			var target = exports;
-			var index = 0;
-			var part = partDefinition;
-			var contractNameKey = "ContractName";
-			var contractName = "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey";
-			var metadataKey = "Metadata";
 			var metadata = new Dictionary<string, object>(33);
 			metadata.Add("Name", "Screen");
 			metadata.Add("MenuName", "Screen");
@@ -2244,7 +2136,7 @@ namespace Caching
 			metadata.Add("Targetable", true);
 			metadata.Add("SingleThreaded", false);
 			metadata.Add("ExportTypeIdentity", "NationalInstruments.VeriStand.Design.Screen.ScreenDocumentType");
-			target[index] = CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554947));
+			exports[0] = CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey", "Metadata", metadata, "Accessors", 33554947));
 			return exports;
 		}
 
@@ -2274,12 +2166,6 @@ namespace Caching
 		internal static IEnumerable<ExportDefinition> kw(ComposablePartDefinition partDefinition)
 		{
 			var exports = new ExportDefinition[1];
-			var target = exports;
-			var index = 0;
-			var part = partDefinition;
-			var contractNameKey = "ContractName";
-			var contractName = "NationalInstruments.Shell.IDocumentType";
-			var metadataKey = "Metadata";
 			var metadata = new Dictionary<string, object>(22);
 			metadata.Add("Name", "Target");
 			metadata.Add("MenuName", "Target");
@@ -2303,7 +2189,7 @@ namespace Caching
 			metadata.Add("ProvidesOverlayHelp", true);
 			metadata.Add("Localizable", false);
 			metadata.Add("ExportTypeIdentity", "NationalInstruments.Shell.IDocumentType");
-			target[index] = CachingStub0.CreateExportDefinition(part, StandardDictionaryGeneratorStub.d(contractNameKey, contractName, metadataKey, metadata, "Accessors", 33554987));
+			exports[0] = CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Shell.IDocumentType", "Metadata", metadata, "Accessors", 33554987));
 			return exports;
 		}
 
